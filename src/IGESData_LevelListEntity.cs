@@ -55,10 +55,11 @@ public class IGESData_LevelListEntity : IGESData_IGESEntity {
   }
   /// <summary>
   /// Wraps the native down-cast result as a new wrapper that owns its handle. A pending native
-  /// exception is thrown only after the wrapper is built, so a failed cast still allocates one.
+  /// exception is thrown only after the wrapper is built; a null result gives null.
   /// </summary>
   public new static IGESData_LevelListEntity DownCast(Standard.Standard_Transient T) {
-    IGESData_LevelListEntity ret = new IGESData_LevelListEntity(AnyOCC690PINVOKE.IGESData_LevelListEntity_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    IntPtr cPtr = AnyOCC690PINVOKE.IGESData_LevelListEntity_DownCast(Standard.Standard_Transient.getCPtr(T));
+    IGESData_LevelListEntity ret = (cPtr == IntPtr.Zero) ? null : new IGESData_LevelListEntity(cPtr, true);
     if (AnyOCC690PINVOKE.SWIGPendingException.Pending) throw AnyOCC690PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
